@@ -12,7 +12,7 @@ namespace Crestron.Logos.SplusObjects
 
     public abstract class SplusObject
     {
-        readonly Dictionary<string, Wait> pendingWaits = new Dictionary<string, Wait>();
+        readonly HashSet<string> pendingWaits = new HashSet<string>();
 
         // Held while a handler or a wait of the module runs, so that its threads take turns.
         internal readonly object Gate = new object();
@@ -49,10 +49,9 @@ namespace Crestron.Logos.SplusObjects
         {
             lock (pendingWaits)
             {
-                if (pendingWaits.ContainsKey(name))
+                if (!pendingWaits.Add(name))
                     return;
                 var wait = new Wait(name, this);
-                pendingWaits.Add(name, wait);
                 Functions.After(ticks, () =>
                 {
                     lock (Gate)
