@@ -907,7 +907,7 @@ object ENTER_OnPush_21 ( Object __EventInfo__ )
                                                         __context__.SourceCodeLine = 258;
                                                         PASS_OUT__DOLLAR__  .UpdateValue ( "Password Failed"  ) ; 
                                                         __context__.SourceCodeLine = 259;
-                                                        PASSWORD_WRONG  .Value = (ushort) ( 1 ) ; 
+                                                        PASSWORD_WRONG  .Value = 1 ; 
                                                         }
                                                     
                                                     }
@@ -959,7 +959,7 @@ public void __SPLS_TMPVAR__WAITLABEL_4___CallbackFn( object stateInfo )
     __LocalWait__.RemoveFromList();
     
         __context__.SourceCodeLine = 262;
-        PASSWORD_WRONG  .Value = (ushort) ( 0 ) ; 
+        PASSWORD_WRONG  .Value = 0 ; 
         __context__.SourceCodeLine = 263;
         PASS__DOLLAR__  .UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 264;
